@@ -73,6 +73,7 @@ namespace SqlServerStandIn
 
 		protected override DbParameter CreateDbParameter() => this.inner.CreateParameter();
 
+		// Cancel, Prepare and ExecuteScalar: LINQ to SQL doesn't call them.
 		public override void Cancel() => throw new NotSupportedException();
 
 		public override void Prepare() => throw new NotSupportedException();
@@ -93,10 +94,10 @@ namespace SqlServerStandIn
 				return this.inner.ExecuteNonQuery();
 			}
 			this.PutBack(returnValue, this.inner.ExecuteScalar());
+			// No row count, as SQL Server with NOCOUNT on; LINQ to SQL reads only @RETURN_VALUE.
 			return -1;
 		}
 
-		// LINQ to SQL doesn't call it.
 		public override object ExecuteScalar() => throw new NotSupportedException();
 
 		// Rewrites the T-SQL into PostgreSQL's. A procedure's EXEC becomes a call of its function, made by

@@ -2,6 +2,7 @@
 // SqlConnection, since SQL Server can't be had here. It hands each command on to PostgreSQL through Npgsql.
 namespace SqlServerStandIn
 {
+	using System;
 	using System.Data;
 	using System.Data.Common;
 	using Npgsql;
@@ -15,6 +16,7 @@ namespace SqlServerStandIn
 			this.Inner = new NpgsqlConnection(connectionString);
 		}
 
+		// Its setter, Database, DataSource and ChangeDatabase: LINQ to SQL doesn't call them.
 		public override string ConnectionString
 		{
 			get
@@ -23,20 +25,20 @@ namespace SqlServerStandIn
 			}
 			set
 			{
-				this.Inner.ConnectionString = value;
+				throw new NotSupportedException();
 			}
 		}
 
-		public override string Database => this.Inner.Database;
+		public override string Database => throw new NotSupportedException();
 
-		public override string DataSource => this.Inner.DataSource;
+		public override string DataSource => throw new NotSupportedException();
 
 		// Npgsql's own version ("15.x") puts LINQ to SQL in its SQL Server 2008 mode.
 		public override string ServerVersion => this.Inner.ServerVersion;
 
 		public override ConnectionState State => this.Inner.State;
 
-		public override void ChangeDatabase(string databaseName) => this.Inner.ChangeDatabase(databaseName);
+		public override void ChangeDatabase(string databaseName) => throw new NotSupportedException();
 
 		public override void Open() => this.Inner.Open();
 

@@ -24,14 +24,5 @@ namespace SqlServerStandIn
 		public override void Commit() => this.Inner.Commit();
 
 		public override void Rollback() => this.Inner.Rollback();
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing)
-			{
-				this.Inner.Dispose();
-			}
-			base.Dispose(disposing);
-		}
 	}
 }

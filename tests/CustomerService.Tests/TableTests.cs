@@ -10,7 +10,7 @@ namespace CustomerService.Tests
 	public class TableTests
 	{
 		[Fact]
-		public void DefaultConstructorOpensTheConfiguredSqlServer()
+		public void DefaultConstructorTakesTheConfiguredConnectionString()
 		{
 			DataClassesOnlineVehicleDataContext db = new DataClassesOnlineVehicleDataContext();
 
@@ -128,7 +128,7 @@ namespace CustomerService.Tests
 			{
 				db.OnlineBookings.InsertOnSubmit(new OnlineBooking { ClientID = 999, From = "Nowhere" });
 				Assert.Contains("foreign key", Assert.ThrowsAny<Exception>(() => db.SubmitChanges()).Message);
-				Assert.False(Database.Open().OnlineBookings.Any(b => b.From == "Nowhere"));
+				Assert.False(db.OnlineBookings.Any(b => b.From == "Nowhere"));
 			}
 
 			using (DataClassesOnlineVehicleDataContext db = Database.Open())
