@@ -47,5 +47,15 @@ namespace SqlServerStandIn
 		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new StandInTransaction(this, this.Inner.BeginTransaction(isolationLevel));
 
 		protected override DbCommand CreateDbCommand() => new StandInCommand(this);
+
+		// Disposed, it is closed, as SqlConnection is.
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				this.Inner.Dispose();
+			}
+			base.Dispose(disposing);
+		}
 	}
 }

@@ -24,5 +24,15 @@ namespace SqlServerStandIn
 		public override void Commit() => this.Inner.Commit();
 
 		public override void Rollback() => this.Inner.Rollback();
+
+		// Disposed uncommitted, it is rolled back, as SqlTransaction is.
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				this.Inner.Dispose();
+			}
+			base.Dispose(disposing);
+		}
 	}
 }

@@ -2,6 +2,8 @@ namespace CustomerService.Tests
 {
 	using System;
 	using System.Configuration;
+	using System.Data;
+	using System.Data.Common;
 	using System.Data.Linq;
 	using System.Data.SqlClient;
 	using System.Linq;
@@ -141,6 +143,28 @@ namespace CustomerService.Tests
 				db.SubmitChanges();
 				stale.Name = "Renamed";
 				Assert.Throws<ChangeConflictException>(() => other.SubmitChanges());
+			}
+
+			// A transaction that the caller begins and disposes uncommitted, and its connection, as SqlConnection's.
+			DbConnection connection;
+			using (DataClassesOnlineVehicleDataContext db = Database.Open())
+			using (connection = db.Connection)
+			{
+				connection.Open();
+				using (db.Transaction = connection.BeginTransaction())
+				{
+					db.OnlineClients.InsertOnSubmit(new OnlineClient { ID = 5, Name = "Uncommitted" });
+					db.SubmitChanges();
+				}
+				db.Transaction = null;
+				db.FixFares.InsertOnSubmit(new FixFare { ClientID = 5, From = "After the rollback" });
+				db.SubmitChanges();
+			}
+			Assert.Equal(ConnectionState.Closed, connection.State);
+			using (DataClassesOnlineVehicleDataContext db = Database.Open())
+			{
+				Assert.False(db.OnlineClients.Any(c => c.ID == 5));
+				Assert.True(db.FixFares.Any(f => f.From == "After the rollback"));
 			}
 		}
 	}
